@@ -35,7 +35,6 @@ namespace FreqAnalizer
 
         public int Init()
         {
-            int function_ret = 0;
             try
             {
                 // Resets to the same identity values as the constructor.
@@ -44,18 +43,17 @@ namespace FreqAnalizer
             }
             catch
             { }
-            return function_ret;
+            return 0;
         }
 
         public int Dispose()
         {
-            int function_ret = 0;
             try
             {
             }
             catch
             { }
-            return function_ret;
+            return 0;
         }
 
 
