@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 namespace FreqAnalizer
 {
     ///<summary>
-    /// Сlass of correction
+    /// Class of correction
     ///</summary>
     [Serializable()]
     public class CorrectionVal
